@@ -69,9 +69,10 @@ namespace webView2_browser
                 {
                     if (comboBox_favorateWebpage.Text == ds.Tables[0].Rows[i][0].ToString())
                     {
-                        // Delete only marks the row, but WriteXml leaves deleted rows out, so the
-                        // file loses it at once.
+                        // Delete only marks the row; AcceptChanges removes it, so the refill below
+                        // reads only live rows. WriteXml leaves deleted rows out either way.
                         ds.Tables[0].Rows[i].Delete();
+                        ds.AcceptChanges();
                         ds.WriteXml("favorate_webPages.xml");
                         MessageBox.Show("تم حذف الموقع من المفضلة", "حذف", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // Refill the owner's list from this DataSet before closing, while the

@@ -63,9 +63,9 @@ namespace webView2_browser
 
         private void webView2_browser_FormClosing(object sender, FormClosingEventArgs e)
         {
-           // CoreWebView2 is null until the control has finished initialising, so this call
-           // depends on the page having loaded.
-           webView2_1.CoreWebView2.Profile.ClearBrowsingDataAsync();//// تفريغ ذاكرة التخزين المؤقت
+           // CoreWebView2 is null until the control has finished initialising; there is then
+           // nothing to clear.
+           webView2_1.CoreWebView2?.Profile.ClearBrowsingDataAsync();//// تفريغ ذاكرة التخزين المؤقت
         }
 
         private void picB_favorate_Click(object sender, EventArgs e)
@@ -73,6 +73,7 @@ namespace webView2_browser
             // The add dialog gets the current address and this form so it can update comboBox1.
             add_favorate_webpage_frm add_fm = new add_favorate_webpage_frm(webView2_1.Source.ToString(), this);//اطلاق نافذة اضافة موقع الى المفضلة وارسال لها رابط الموقع الحالي ونوع الفورم الحالي
             add_fm.ShowDialog();
+            add_fm.Dispose();
         }
         public void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -92,6 +93,7 @@ namespace webView2_browser
         {
             delete_favorate_webpage del_f = new delete_favorate_webpage(this);//اطلاق نافذة حذف موقع من المفصلة وارسال نوع الفورم الاب لها
             del_f.ShowDialog();
+            del_f.Dispose();
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
@@ -115,9 +117,9 @@ namespace webView2_browser
 
         private void picB_refresh_Click(object sender, EventArgs e)
         {
-            // Reload goes through CoreWebView2 directly, so it needs initialisation to be
-            // complete.
-            webView2_1.CoreWebView2.Reload();//تحديث الصفحة
+            // Reload goes through CoreWebView2, which is null until initialisation is complete;
+            // a click before then does nothing.
+            webView2_1.CoreWebView2?.Reload();//تحديث الصفحة
         }
 
         protected override void Dispose(bool disposing)

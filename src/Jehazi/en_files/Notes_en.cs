@@ -63,6 +63,7 @@ namespace Jehazi.en_files
         {
             edit_note_en edit = new edit_note_en(dataGridView1.CurrentRow.Cells[0].Value.ToString(), dataGridView1.CurrentRow.Cells[1].Value.ToString(), this);
             edit.ShowDialog();
+            edit.Dispose();
         }
     }
 }

@@ -23,9 +23,9 @@ namespace Jehazi.en_files
             // A new window is created on every click, so it always opens in its initial state
             // rather than keeping anything from an earlier opening.
             Advices_resolving_problems_en advices = new Advices_resolving_problems_en();
-            // The window is not disposed after ShowDialog returns. A modal form is hidden, not
-            // disposed, when it closes, so its resources stay alive until garbage collection.
+            // A modal form is hidden, not disposed, when it closes, so it is disposed here.
             advices.ShowDialog();
+            advices.Dispose();
         }
 
         /// <summary>

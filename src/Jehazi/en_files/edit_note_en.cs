@@ -54,9 +54,9 @@ namespace Jehazi.en_files
                     }
                 }
             }
-            catch
+            catch (Exception f)
             {
-
+                MessageBox.Show(f.Message);
             }
         }
         private void btn_delete_Click(object sender, EventArgs e)
