@@ -20,18 +20,16 @@ namespace Jehazi.en_files
             dataGridView1.DataSource = ds.Tables["shortcut"];
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                {
-                    // Type values may be stored in Arabic and are shown here in English. The grid
-                    // is bound to the table, so setting a cell changes the row itself. The next
-                    // WriteXml then saves the English value. Values that match none of the three
-                    // stay as they are.
-                    if (dataGridView1.Rows[i].Cells[1].Value.ToString() == "صفحة انترنت")
-                        dataGridView1.Rows[i].Cells[1].Value = "Web page";
-                    else if (dataGridView1.Rows[i].Cells[1].Value.ToString() == "مجلد")
-                        dataGridView1.Rows[i].Cells[1].Value = "Folder";
-                    else if (dataGridView1.Rows[i].Cells[1].Value.ToString() == "ملف او برنامج")
-                        dataGridView1.Rows[i].Cells[1].Value = "Program or file";
-                }
+                // Type values may be stored in Arabic and are shown here in English. The grid
+                // is bound to the table, so setting a cell changes the row itself. The next
+                // WriteXml then saves the English value. Values that match none of the three
+                // stay as they are.
+                if (dataGridView1.Rows[i].Cells[1].Value.ToString() == "صفحة انترنت")
+                    dataGridView1.Rows[i].Cells[1].Value = "Web page";
+                else if (dataGridView1.Rows[i].Cells[1].Value.ToString() == "مجلد")
+                    dataGridView1.Rows[i].Cells[1].Value = "Folder";
+                else if (dataGridView1.Rows[i].Cells[1].Value.ToString() == "ملف او برنامج")
+                    dataGridView1.Rows[i].Cells[1].Value = "Program or file";
             }
             // These header texts assume the column order name, type, path that the rest of this
             // class also relies on.
